@@ -157,11 +157,14 @@ namespace pelnovan
             {
                 this.lblcallnum.Visibility = Visibility.Visible;
             }
-            // flag is the next free slot in categoryArr, which holds at most 50 key presses. Only
-            // btnCancel_Click resets it. Example: pressing 1, 2, # fills slots 0..2, and Join
-            // treats the remaining null slots as empty, giving "12#".
-            categoryArr[flag] = a;
-            flag++;
+            // flag is the next free slot in categoryArr, which holds at most 50 key presses; later
+            // presses are ignored. Only btnCancel_Click resets it. Example: pressing 1, 2, # fills
+            // slots 0..2, and Join treats the remaining null slots as empty, giving "12#".
+            if (flag < categoryArr.Length)
+            {
+                categoryArr[flag] = a;
+                flag++;
+            }
             return categoryStr = string.Join("", categoryArr);
         }
         private double mediawidth;//储存当前视频尺寸
