@@ -157,15 +157,15 @@ namespace pelnovan
             {
                 this.lblcallnum.Visibility = Visibility.Visible;
             }
-            // flag is the next free slot in categoryArr, which holds at most 50 key presses; later
-            // presses are ignored. Only btnCancel_Click resets it. Example: pressing 1, 2, # fills
-            // slots 0..2, and Join treats the remaining null slots as empty, giving "12#".
-            if (flag < categoryArr.Length)
+            // callNumCount is the next free slot in callNumArr, which holds at most 50 key presses;
+            // later presses are ignored. Only btnCancel_Click resets it. Example: pressing 1, 2, #
+            // fills slots 0..2, and Join treats the remaining null slots as empty, giving "12#".
+            if (callNumCount < callNumArr.Length)
             {
-                categoryArr[flag] = a;
-                flag++;
+                callNumArr[callNumCount] = a;
+                callNumCount++;
             }
-            return categoryStr = string.Join("", categoryArr);
+            return callNumStr = string.Join("", callNumArr);
         }
         private double mediawidth;//储存当前视频尺寸
         private double mediaheight;//储存当前视频尺寸
@@ -237,15 +237,15 @@ namespace pelnovan
         /// <summary>
         /// 用于储存用户拨打的号码
         /// </summary>
-        string categoryStr="";
+        string callNumStr="";
         /// <summary>
         /// 用于辅助储存用户拨打的号码的数组
         /// </summary>
-        string[] categoryArr = new string[50];
+        string[] callNumArr = new string[50];
         /// <summary>
         /// 辅助，用于判断用户输入的电话号码
         /// </summary>
-        int flag = 0;
+        int callNumCount = 0;
         /// <summary>
         /// 打开拨打窗口
         /// </summary>
@@ -279,9 +279,9 @@ namespace pelnovan
             this.lblcallnum.Text = "";
             // Together with the lines below, this empties the digit buffer so the next key press
             // starts again at slot 0.
-            categoryStr = null;
-            categoryArr = new string[50];
-            flag = 0;
+            callNumStr = null;
+            callNumArr = new string[50];
+            callNumCount = 0;
             //打开屏幕上桌面，运用ClearControlInScreen：把所有的控件都清空，并且把时间版块的时间换成当前时间。
             ClearControlInScreen();
             VideoStop();//关闭视频播放
