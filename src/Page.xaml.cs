@@ -433,63 +433,51 @@ namespace pelnovan
         #region 10个数字、星号、#这12个按钮
         private void btn1_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "1";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("1");
         }
         private void btn2_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "2";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("2");
         }
         private void btn3_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "3";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("3");
         }
         private void btn4_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "4";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("4");
         }
         private void btn5_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "5";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("5");
         }
         private void btn6_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "6";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("6");
         }
         private void btn7_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "7";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("7");
         }
         private void btn8_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "8";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("8");
         }
         private void btn9_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "9";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("9");
         }
         private void btn0_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "0";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("0");
         }
         private void btnX_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "*";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("*");
         }
         private void btnXX_Click(object sender, RoutedEventArgs e)
         {
-            string numStr = "#";
-            this.lblcallnum.Text = ShowCallNum(numStr);
+            this.lblcallnum.Text = ShowCallNum("#");
         }
         #endregion
     }
